@@ -1,13 +1,20 @@
+using System.Text.Json;
 using Xunit;
 
 namespace Ralrolix.RF.Dtos.Tests
 {
+    /// <summary>Binds client JSON and writes models back with the example's own Wire settings.</summary>
     public class ModelsTests
     {
+        static T Bind<T>(string json) => JsonSerializer.Deserialize<T>(json, Wire.Options);
+
+        static JsonElement Write(object model) =>
+            JsonDocument.Parse(JsonSerializer.Serialize(model, model.GetType(), Wire.Options)).RootElement;
+
         [Fact]
         public void FollowUpPlanBindsAllTwelveMonthsAndRowsLeaveUnderTheirNames()
         {
-            var plan = Wire.Bind<FollowUpDto.InputYeartStartPDModel>("""
+            var plan = Bind<FollowUpDto.InputYeartStartPDModel>("""
                 {"customerCode":"C01","customerName":"华东","year":"2026",
                  "JanPD":"1","FebPD":"2","MarPD":"3","AprPD":"4","MayPD":"5","JunPD":"6",
                  "JulPD":"7","AugPD":"8","SeptPD":"9","OctPD":"10","NovPD":"11","DecPD":"12"}
@@ -17,7 +24,7 @@ namespace Ralrolix.RF.Dtos.Tests
             Assert.Equal(Enumerable.Range(1, 12).Select(m => m.ToString()), months);
             Assert.Equal("华东", plan.customerName);
 
-            var row = Wire.Write(new FollowUpDto.InputMonthPD_fenModel { SN = "1", monthPD = "100", monthReality = "90", stock = "15" });
+            var row = Write(new FollowUpDto.InputMonthPD_fenModel { SN = "1", monthPD = "100", monthReality = "90", stock = "15" });
             Assert.Equal("15", row.GetProperty("stock").GetString());
             Assert.Equal("90", row.GetProperty("monthReality").GetString());
         }
@@ -25,12 +32,12 @@ namespace Ralrolix.RF.Dtos.Tests
         [Fact]
         public void FunnelQueriesBindAndRowsLeaveWithCustomerNumAndIdCustomerList()
         {
-            var query = Wire.Bind<FunnelDto.FunnelVisitParamModel>("""
+            var query = Bind<FunnelDto.FunnelVisitParamModel>("""
                 {"department":"销售一部","startDate":"2026-01-01","endDate":"2026-06-30","pageIndex":1,"pageSize":10}
                 """);
             Assert.Equal(("销售一部", "2026-01-01", "2026-06-30"), (query.department, query.startDate, query.endDate));
 
-            var rows = Wire.Write(new List<FunnelDto.FunnelStateDataModel>
+            var rows = Write(new List<FunnelDto.FunnelStateDataModel>
             {
                 new FunnelDto.FunnelStateDataModel { sn = 1, buName = "BU", visitResult = "初访", customerNum = 2, idCustomerList = "11,12" },
                 new FunnelDto.FunnelStateDataModel { sn = 2, buName = "BU", visitResult = "成交", customerNum = 1, idCustomerList = "13" },
@@ -43,12 +50,12 @@ namespace Ralrolix.RF.Dtos.Tests
         [Fact]
         public void OrderCheckQueryBindsAndVerificationRowLeavesUnderItsNames()
         {
-            var query = Wire.Bind<OrderCheckDto.OrderVerificationParamModel>("""
+            var query = Bind<OrderCheckDto.OrderVerificationParamModel>("""
                 {"department":"华北","salesRepresentative":"张三","searchDate":"2026-11","pageIndex":1,"pageSize":15}
                 """);
             Assert.Equal(("张三", "2026-11", 15), (query.salesRepresentative, query.searchDate, query.pageSize));
 
-            var row = Wire.Write(new OrderCheckDto.OrderVerificationDataModel { dealerQuta = "500", isConfirm = "1", postponedMonth = "2" });
+            var row = Write(new OrderCheckDto.OrderVerificationDataModel { dealerQuta = "500", isConfirm = "1", postponedMonth = "2" });
             Assert.Equal("500", row.GetProperty("dealerQuta").GetString());
             Assert.Equal("1", row.GetProperty("isConfirm").GetString());
         }
@@ -56,11 +63,11 @@ namespace Ralrolix.RF.Dtos.Tests
         [Fact]
         public void ConfigRequestBindsMembersAndSingleConfigLeavesWithItsMemberList()
         {
-            var update = Wire.Bind<UpdateConfigReq>("""{"salessetid":3,"salesadviser":101,"member":[201,202]}""");
+            var update = Bind<UpdateConfigReq>("""{"salessetid":3,"salesadviser":101,"member":[201,202]}""");
             Assert.Equal((3L, 101m), (update.salessetid, update.salesadviser));
             Assert.Equal(new[] { 201m, 202m }, update.member);
 
-            var config = Wire.Write(new SelectSingleConfigRes
+            var config = Write(new SelectSingleConfigRes
             {
                 setid = 3,
                 salesname = "华东组",
@@ -77,13 +84,13 @@ namespace Ralrolix.RF.Dtos.Tests
         [Fact]
         public void SalesMapQueryBindsListsAndHeadCountsLeaveWithPersonDataList()
         {
-            var query = Wire.Bind<SalesMapDto.GetVisitIndexDataParamModel>("""
+            var query = Bind<SalesMapDto.GetVisitIndexDataParamModel>("""
                 {"buId":[1,2],"idVisitType":[3],"td":2026,"provinceId":[31,32],"Area":["华东","华南"]}
                 """);
             Assert.Equal(new[] { 31m, 32m }, query.provinceId);
             Assert.Equal(new[] { "华东", "华南" }, query.Area);
 
-            var info = Wire.Write(new SalesMapDto.GetSalesMapInfoModel
+            var info = Write(new SalesMapDto.GetSalesMapInfoModel
             {
                 allCount = 2,
                 personDataList = new List<SalesMapDto.GetSalesMapPersonInfDataModel>
@@ -105,13 +112,13 @@ namespace Ralrolix.RF.Dtos.Tests
         [Fact]
         public void UploadListQueryBindsFiltersAndPagedResultLeavesWithItsRows()
         {
-            var query = Wire.Bind<SalesUploadDto.GetSalesUploadListModel>("""
+            var query = Bind<SalesUploadDto.GetSalesUploadListModel>("""
                 {"value":"合同","starttime":"2026-01-01","endtime":"2026-12-31","saleid":[5,6],"page":1,"size":10}
                 """);
             Assert.Equal(new[] { 5m, 6m }, query.saleid);
             Assert.Equal(("合同", "2026-12-31"), (query.value, query.endtime));
 
-            var result = Wire.Write(new SalesUploadDto.GetSalesUploadListResult
+            var result = Write(new SalesUploadDto.GetSalesUploadListResult
             {
                 total = 2,
                 data = new List<SalesUploadDto.SalesResult>
@@ -127,12 +134,12 @@ namespace Ralrolix.RF.Dtos.Tests
         [Fact]
         public void UploadRequestNeedsTimeButNeverFailsOnItsAmounts()
         {
-            Assert.Equal(new[] { "日期不能为空" }, Wire.Check(Wire.Bind<SalesUploadDto.AddSalesUploadModel>("""{"ordermoney":10}""")));
-            Assert.Equal(new[] { "日期不能为空" }, Wire.Check(Wire.Bind<SalesUploadDto.AddSalesUploadModel>("""{"time":""}""")));
+            Assert.Equal(new[] { "日期不能为空" }, Wire.Check(Bind<SalesUploadDto.AddSalesUploadModel>("""{"ordermoney":10}""")));
+            Assert.Equal(new[] { "日期不能为空" }, Wire.Check(Bind<SalesUploadDto.AddSalesUploadModel>("""{"time":""}""")));
 
-            var upload = Wire.Bind<SalesUploadDto.AddSalesUploadModel>("""{"time":"2026-12-01"}""");
+            var upload = Bind<SalesUploadDto.AddSalesUploadModel>("""{"time":"2026-12-01"}""");
             Assert.Empty(Wire.Check(upload));
-            Assert.Equal(0m, Wire.Write(upload).GetProperty("ordermoney").GetDecimal());
+            Assert.Equal(0m, Write(upload).GetProperty("ordermoney").GetDecimal());
         }
     }
 }
