@@ -25,16 +25,16 @@ namespace Ralrolix.RF.Dtos
 
         /// <summary>
         /// The model-validation attributes return these messages when a check fails. On the string
-        /// time field, a null value fails the check.
+        /// time field and the nullable amount and salesperson fields, a null value fails the check.
         /// </summary>
         public class AddSalesUploadModel
         {
             [Required(ErrorMessage = "日期不能为空")]
             public string time { set; get; }
             [Required(ErrorMessage = "订单金额不能为空")]
-            public decimal ordermoney { set; get; }
+            public decimal? ordermoney { set; get; }
             [Required(ErrorMessage = "销售人不能为空")]
-            public decimal refsalesmangerpersonid { set; get; }
+            public decimal? refsalesmangerpersonid { set; get; }
             
         }
 

@@ -132,14 +132,16 @@ namespace Ralrolix.RF.Dtos.Tests
         }
 
         [Fact]
-        public void UploadRequestNeedsTimeButNeverFailsOnItsAmounts()
+        public void UploadRequestNeedsTimeAmountAndSalesperson()
         {
-            Assert.Equal(new[] { "日期不能为空" }, Wire.Check(Bind<SalesUploadDto.AddSalesUploadModel>("""{"ordermoney":10}""")));
-            Assert.Equal(new[] { "日期不能为空" }, Wire.Check(Bind<SalesUploadDto.AddSalesUploadModel>("""{"time":""}""")));
+            Assert.Equal(new[] { "日期不能为空", "销售人不能为空" },
+                Wire.Check(Bind<SalesUploadDto.AddSalesUploadModel>("""{"ordermoney":10}""")));
+            Assert.Equal(new[] { "日期不能为空", "订单金额不能为空" },
+                Wire.Check(Bind<SalesUploadDto.AddSalesUploadModel>("""{"time":"","refsalesmangerpersonid":1024}""")));
 
-            var upload = Bind<SalesUploadDto.AddSalesUploadModel>("""{"time":"2026-12-01"}""");
+            var upload = Bind<SalesUploadDto.AddSalesUploadModel>("""{"time":"2026-12-01","ordermoney":0,"refsalesmangerpersonid":1024}""");
             Assert.Empty(Wire.Check(upload));
-            Assert.Equal(0m, Write(upload).GetProperty("ordermoney").GetDecimal());
+            Assert.Equal(1024m, Write(upload).GetProperty("refsalesmangerpersonid").GetDecimal());
         }
     }
 }
