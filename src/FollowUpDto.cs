@@ -1,5 +1,3 @@
-using Ralrolix.RF.Dtos;
-
 namespace Ralrolix.RF.Dtos
 {
     /// <summary>
